@@ -1,0 +1,9 @@
+using Ping.EntityFramework.BaseSystem.Entity;
+using Ping.EntityFramework.SugarData.Facade;
+
+namespace Ping.EntityFramework.BaseSystem.Core.IService
+{
+    public interface ISys_RoleService:IBaseService<Sys_Role>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ping.EntityFramework.SugarData.Facade
+{
+    public interface IBaseService<T> where T : class, new()
+    {
+    }
+}
