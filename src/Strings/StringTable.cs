@@ -13,219 +13,219 @@ namespace App.Strings
             return name;
         }
 
-        public static string CachedText0() { return Token(); }
-        public static string CachedText9() { return Token(); }
-        public static string CachedText10() { return Token(); }
-        public static string CachedText11() { return Token(); }
-        public static string CachedText12() { return Token(); }
-        public static string CachedText13() { return Token(); }
-        public static string CachedText14() { return Token(); }
-        public static string CachedText15() { return Token(); }
-        public static string CachedText16() { return Token(); }
-        public static string CachedText17() { return Token(); }
-        public static string CachedText18() { return Token(); }
-        public static string CachedText19() { return Token(); }
-        public static string CachedText20() { return Token(); }
-        public static string CachedText21() { return Token(); }
-        public static string CachedText22() { return Token(); }
-        public static string CachedText23() { return Token(); }
-        public static string CachedText24() { return Token(); }
-        public static string CachedText25() { return Token(); }
-        public static string CachedText26() { return Token(); }
-        public static string CachedText27() { return Token(); }
-        public static string CachedText28() { return Token(); }
-        public static string CachedText29() { return Token(); }
-        public static string CachedText30() { return Token(); }
-        public static string CachedText31() { return Token(); }
-        public static string CachedText32() { return Token(); }
-        public static string CachedText33() { return Token(); }
-        public static string CachedText34() { return Token(); }
-        public static string CachedText35() { return Token(); }
-        public static string CachedText36() { return Token(); }
-        public static string CachedText37() { return Token(); }
-        public static string CachedText38() { return Token(); }
-        public static string CachedText39() { return Token(); }
-        public static string CachedText40() { return Token(); }
-        public static string CachedText41() { return Token(); }
-        public static string CachedText42() { return Token(); }
-        public static string CachedText43() { return Token(); }
-        public static string CachedText44() { return Token(); }
-        public static string CachedText45() { return Token(); }
-        public static string CachedText46() { return Token(); }
-        public static string CachedText47() { return Token(); }
-        public static string CachedText48() { return Token(); }
-        public static string CachedText49() { return Token(); }
-        public static string CachedText50() { return Token(); }
-        public static string CachedText51() { return Token(); }
-        public static string CachedText52() { return Token(); }
-        public static string CachedText53() { return Token(); }
-        public static string CachedText54() { return Token(); }
-        public static string CachedText55() { return Token(); }
-        public static string CachedText56() { return Token(); }
-        public static string CachedText57() { return Token(); }
-        public static string CachedText58() { return Token(); }
-        public static string CachedText59() { return Token(); }
-        public static string CachedText60() { return Token(); }
-        public static string CachedText61() { return Token(); }
-        public static string CachedText62() { return Token(); }
-        public static string CachedText63() { return Token(); }
-        public static string CachedText64() { return Token(); }
-        public static string CachedText65() { return Token(); }
-        public static string CachedText66() { return Token(); }
-        public static string CachedText67() { return Token(); }
-        public static string CachedText68() { return Token(); }
-        public static string CachedText69() { return Token(); }
-        public static string CachedText70() { return Token(); }
-        public static string CachedText71() { return Token(); }
-        public static string CachedText72() { return Token(); }
-        public static string CachedText73() { return Token(); }
-        public static string CachedText74() { return Token(); }
-        public static string CachedText75() { return Token(); }
-        public static string CachedText76() { return Token(); }
-        public static string CachedText77() { return Token(); }
-        public static string CachedText78() { return Token(); }
-        public static string CachedText79() { return Token(); }
-        public static string CachedText80() { return Token(); }
-        public static string CachedText81() { return Token(); }
-        public static string CachedText82() { return Token(); }
-        public static string CachedText83() { return Token(); }
-        public static string CachedText86() { return Token(); }
-        public static string CachedText87() { return Token(); }
-        public static string CachedText88() { return Token(); }
-        public static string CachedText89() { return Token(); }
-        public static string CachedText90() { return Token(); }
-        public static string CachedText91() { return Token(); }
-        public static string CachedText92() { return Token(); }
-        public static string CachedText93() { return Token(); }
-        public static string CachedText94() { return Token(); }
-        public static string CachedText95() { return Token(); }
-        public static string CachedText96() { return Token(); }
-        public static string CachedText97() { return Token(); }
-        public static string CachedText98() { return Token(); }
-        public static string CachedText99() { return Token(); }
-        public static string CachedText100() { return Token(); }
-        public static string CachedText101() { return Token(); }
-        public static string CachedText102() { return Token(); }
-        public static string CachedText103() { return Token(); }
-        public static string CachedText104() { return Token(); }
-        public static string CachedText105() { return Token(); }
-        public static string CachedText106() { return Token(); }
-        public static string CachedText107() { return Token(); }
-        public static string CachedText108() { return Token(); }
-        public static string CachedText109() { return Token(); }
-        public static string CachedText110() { return Token(); }
-        public static string CachedText111() { return Token(); }
-        public static string CachedText112() { return Token(); }
-        public static string CachedText113() { return Token(); }
-        public static string CachedText114() { return Token(); }
-        public static string CachedText115() { return Token(); }
-        public static string CachedText116() { return Token(); }
-        public static string CachedText117() { return Token(); }
-        public static string CachedText118() { return Token(); }
-        public static string CachedText119() { return Token(); }
-        public static string CachedText120() { return Token(); }
-        public static string CachedText121() { return Token(); }
-        public static string CachedText122() { return Token(); }
-        public static string CachedText123() { return Token(); }
-        public static string CachedText124() { return Token(); }
-        public static string CachedText125() { return Token(); }
-        public static string CachedText126() { return Token(); }
-        public static string CachedText127() { return Token(); }
-        public static string CachedText128() { return Token(); }
-        public static string CachedText129() { return Token(); }
-        public static string CachedText130() { return Token(); }
-        public static string CachedText131() { return Token(); }
-        public static string CachedText132() { return Token(); }
-        public static string CachedText133() { return Token(); }
-        public static string CachedText134() { return Token(); }
-        public static string CachedText135() { return Token(); }
-        public static string CachedText136() { return Token(); }
-        public static string CachedText137() { return Token(); }
-        public static string CachedText138() { return Token(); }
-        public static string CachedText139() { return Token(); }
-        public static string CachedText140() { return Token(); }
-        public static string CachedText141() { return Token(); }
-        public static string CachedText142() { return Token(); }
-        public static string CachedText143() { return Token(); }
-        public static string CachedText144() { return Token(); }
-        public static string CachedText145() { return Token(); }
-        public static string CachedText146() { return Token(); }
-        public static string CachedText147() { return Token(); }
-        public static string CachedText148() { return Token(); }
-        public static string CachedText149() { return Token(); }
-        public static string CachedText150() { return Token(); }
-        public static string CachedText151() { return Token(); }
-        public static string CachedText152() { return Token(); }
-        public static string CachedText153() { return Token(); }
-        public static string CachedText154() { return Token(); }
-        public static string CachedText155() { return Token(); }
-        public static string CachedText156() { return Token(); }
-        public static string CachedText157() { return Token(); }
-        public static string CachedText158() { return Token(); }
-        public static string CachedText159() { return Token(); }
-        public static string CachedText160() { return Token(); }
-        public static string CachedText161() { return Token(); }
-        public static string CachedText162() { return Token(); }
-        public static string CachedText163() { return Token(); }
-        public static string CachedText164() { return Token(); }
-        public static string CachedText165() { return Token(); }
-        public static string CachedText166() { return Token(); }
-        public static string CachedText167() { return Token(); }
-        public static string CachedText168() { return Token(); }
-        public static string CachedText169() { return Token(); }
-        public static string CachedText170() { return Token(); }
-        public static string CachedText171() { return Token(); }
-        public static string CachedText172() { return Token(); }
-        public static string CachedText173() { return Token(); }
-        public static string CachedText174() { return Token(); }
-        public static string CachedText175() { return Token(); }
-        public static string CachedText176() { return Token(); }
-        public static string CachedText177() { return Token(); }
-        public static string CachedText178() { return Token(); }
-        public static string CachedText179() { return Token(); }
-        public static string CachedText180() { return Token(); }
-        public static string CachedText181() { return Token(); }
-        public static string CachedText182() { return Token(); }
-        public static string CachedText183() { return Token(); }
-        public static string CachedText184() { return Token(); }
-        public static string CachedText185() { return Token(); }
-        public static string CachedText186() { return Token(); }
-        public static string CachedText187() { return Token(); }
-        public static string CachedText188() { return Token(); }
-        public static string CachedText189() { return Token(); }
-        public static string CachedText190() { return Token(); }
-        public static string CachedText191() { return Token(); }
-        public static string CachedText192() { return Token(); }
-        public static string CachedText193() { return Token(); }
-        public static string CachedText194() { return Token(); }
-        public static string CachedText195() { return Token(); }
-        public static string CachedText196() { return Token(); }
-        public static string CachedText197() { return Token(); }
-        public static string CachedText198() { return Token(); }
-        public static string CachedText199() { return Token(); }
-        public static string CachedText200() { return Token(); }
-        public static string CachedText201() { return Token(); }
-        public static string CachedText202() { return Token(); }
-        public static string CachedText203() { return Token(); }
-        public static string CachedText204() { return Token(); }
-        public static string CachedText205() { return Token(); }
-        public static string CachedText206() { return Token(); }
-        public static string CachedText207() { return Token(); }
-        public static string CachedText208() { return Token(); }
-        public static string CachedText209() { return Token(); }
-        public static string CachedText210() { return Token(); }
-        public static string CachedText211() { return Token(); }
-        public static string CachedText212() { return Token(); }
-        public static string CachedText213() { return Token(); }
-        public static string CachedText214() { return Token(); }
-        public static string CachedText215() { return Token(); }
-        public static string CachedText216() { return Token(); }
-        public static string CachedText217() { return Token(); }
-        public static string CachedText218() { return Token(); }
-        public static string CachedText219() { return Token(); }
-        public static string CachedText220() { return Token(); }
-        public static string CachedText221() { return Token(); }
-        public static string CachedText222() { return Token(); }
-        public static string CachedText223() { return Token(); }
+        public static string CachedText0() => Token();
+        public static string CachedText9() => Token();
+        public static string CachedText10() => Token();
+        public static string CachedText11() => Token();
+        public static string CachedText12() => Token();
+        public static string CachedText13() => Token();
+        public static string CachedText14() => Token();
+        public static string CachedText15() => Token();
+        public static string CachedText16() => Token();
+        public static string CachedText17() => Token();
+        public static string CachedText18() => Token();
+        public static string CachedText19() => Token();
+        public static string CachedText20() => Token();
+        public static string CachedText21() => Token();
+        public static string CachedText22() => Token();
+        public static string CachedText23() => Token();
+        public static string CachedText24() => Token();
+        public static string CachedText25() => Token();
+        public static string CachedText26() => Token();
+        public static string CachedText27() => Token();
+        public static string CachedText28() => Token();
+        public static string CachedText29() => Token();
+        public static string CachedText30() => Token();
+        public static string CachedText31() => Token();
+        public static string CachedText32() => Token();
+        public static string CachedText33() => Token();
+        public static string CachedText34() => Token();
+        public static string CachedText35() => Token();
+        public static string CachedText36() => Token();
+        public static string CachedText37() => Token();
+        public static string CachedText38() => Token();
+        public static string CachedText39() => Token();
+        public static string CachedText40() => Token();
+        public static string CachedText41() => Token();
+        public static string CachedText42() => Token();
+        public static string CachedText43() => Token();
+        public static string CachedText44() => Token();
+        public static string CachedText45() => Token();
+        public static string CachedText46() => Token();
+        public static string CachedText47() => Token();
+        public static string CachedText48() => Token();
+        public static string CachedText49() => Token();
+        public static string CachedText50() => Token();
+        public static string CachedText51() => Token();
+        public static string CachedText52() => Token();
+        public static string CachedText53() => Token();
+        public static string CachedText54() => Token();
+        public static string CachedText55() => Token();
+        public static string CachedText56() => Token();
+        public static string CachedText57() => Token();
+        public static string CachedText58() => Token();
+        public static string CachedText59() => Token();
+        public static string CachedText60() => Token();
+        public static string CachedText61() => Token();
+        public static string CachedText62() => Token();
+        public static string CachedText63() => Token();
+        public static string CachedText64() => Token();
+        public static string CachedText65() => Token();
+        public static string CachedText66() => Token();
+        public static string CachedText67() => Token();
+        public static string CachedText68() => Token();
+        public static string CachedText69() => Token();
+        public static string CachedText70() => Token();
+        public static string CachedText71() => Token();
+        public static string CachedText72() => Token();
+        public static string CachedText73() => Token();
+        public static string CachedText74() => Token();
+        public static string CachedText75() => Token();
+        public static string CachedText76() => Token();
+        public static string CachedText77() => Token();
+        public static string CachedText78() => Token();
+        public static string CachedText79() => Token();
+        public static string CachedText80() => Token();
+        public static string CachedText81() => Token();
+        public static string CachedText82() => Token();
+        public static string CachedText83() => Token();
+        public static string CachedText86() => Token();
+        public static string CachedText87() => Token();
+        public static string CachedText88() => Token();
+        public static string CachedText89() => Token();
+        public static string CachedText90() => Token();
+        public static string CachedText91() => Token();
+        public static string CachedText92() => Token();
+        public static string CachedText93() => Token();
+        public static string CachedText94() => Token();
+        public static string CachedText95() => Token();
+        public static string CachedText96() => Token();
+        public static string CachedText97() => Token();
+        public static string CachedText98() => Token();
+        public static string CachedText99() => Token();
+        public static string CachedText100() => Token();
+        public static string CachedText101() => Token();
+        public static string CachedText102() => Token();
+        public static string CachedText103() => Token();
+        public static string CachedText104() => Token();
+        public static string CachedText105() => Token();
+        public static string CachedText106() => Token();
+        public static string CachedText107() => Token();
+        public static string CachedText108() => Token();
+        public static string CachedText109() => Token();
+        public static string CachedText110() => Token();
+        public static string CachedText111() => Token();
+        public static string CachedText112() => Token();
+        public static string CachedText113() => Token();
+        public static string CachedText114() => Token();
+        public static string CachedText115() => Token();
+        public static string CachedText116() => Token();
+        public static string CachedText117() => Token();
+        public static string CachedText118() => Token();
+        public static string CachedText119() => Token();
+        public static string CachedText120() => Token();
+        public static string CachedText121() => Token();
+        public static string CachedText122() => Token();
+        public static string CachedText123() => Token();
+        public static string CachedText124() => Token();
+        public static string CachedText125() => Token();
+        public static string CachedText126() => Token();
+        public static string CachedText127() => Token();
+        public static string CachedText128() => Token();
+        public static string CachedText129() => Token();
+        public static string CachedText130() => Token();
+        public static string CachedText131() => Token();
+        public static string CachedText132() => Token();
+        public static string CachedText133() => Token();
+        public static string CachedText134() => Token();
+        public static string CachedText135() => Token();
+        public static string CachedText136() => Token();
+        public static string CachedText137() => Token();
+        public static string CachedText138() => Token();
+        public static string CachedText139() => Token();
+        public static string CachedText140() => Token();
+        public static string CachedText141() => Token();
+        public static string CachedText142() => Token();
+        public static string CachedText143() => Token();
+        public static string CachedText144() => Token();
+        public static string CachedText145() => Token();
+        public static string CachedText146() => Token();
+        public static string CachedText147() => Token();
+        public static string CachedText148() => Token();
+        public static string CachedText149() => Token();
+        public static string CachedText150() => Token();
+        public static string CachedText151() => Token();
+        public static string CachedText152() => Token();
+        public static string CachedText153() => Token();
+        public static string CachedText154() => Token();
+        public static string CachedText155() => Token();
+        public static string CachedText156() => Token();
+        public static string CachedText157() => Token();
+        public static string CachedText158() => Token();
+        public static string CachedText159() => Token();
+        public static string CachedText160() => Token();
+        public static string CachedText161() => Token();
+        public static string CachedText162() => Token();
+        public static string CachedText163() => Token();
+        public static string CachedText164() => Token();
+        public static string CachedText165() => Token();
+        public static string CachedText166() => Token();
+        public static string CachedText167() => Token();
+        public static string CachedText168() => Token();
+        public static string CachedText169() => Token();
+        public static string CachedText170() => Token();
+        public static string CachedText171() => Token();
+        public static string CachedText172() => Token();
+        public static string CachedText173() => Token();
+        public static string CachedText174() => Token();
+        public static string CachedText175() => Token();
+        public static string CachedText176() => Token();
+        public static string CachedText177() => Token();
+        public static string CachedText178() => Token();
+        public static string CachedText179() => Token();
+        public static string CachedText180() => Token();
+        public static string CachedText181() => Token();
+        public static string CachedText182() => Token();
+        public static string CachedText183() => Token();
+        public static string CachedText184() => Token();
+        public static string CachedText185() => Token();
+        public static string CachedText186() => Token();
+        public static string CachedText187() => Token();
+        public static string CachedText188() => Token();
+        public static string CachedText189() => Token();
+        public static string CachedText190() => Token();
+        public static string CachedText191() => Token();
+        public static string CachedText192() => Token();
+        public static string CachedText193() => Token();
+        public static string CachedText194() => Token();
+        public static string CachedText195() => Token();
+        public static string CachedText196() => Token();
+        public static string CachedText197() => Token();
+        public static string CachedText198() => Token();
+        public static string CachedText199() => Token();
+        public static string CachedText200() => Token();
+        public static string CachedText201() => Token();
+        public static string CachedText202() => Token();
+        public static string CachedText203() => Token();
+        public static string CachedText204() => Token();
+        public static string CachedText205() => Token();
+        public static string CachedText206() => Token();
+        public static string CachedText207() => Token();
+        public static string CachedText208() => Token();
+        public static string CachedText209() => Token();
+        public static string CachedText210() => Token();
+        public static string CachedText211() => Token();
+        public static string CachedText212() => Token();
+        public static string CachedText213() => Token();
+        public static string CachedText214() => Token();
+        public static string CachedText215() => Token();
+        public static string CachedText216() => Token();
+        public static string CachedText217() => Token();
+        public static string CachedText218() => Token();
+        public static string CachedText219() => Token();
+        public static string CachedText220() => Token();
+        public static string CachedText221() => Token();
+        public static string CachedText222() => Token();
+        public static string CachedText223() => Token();
     }
 }
