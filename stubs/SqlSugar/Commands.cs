@@ -85,7 +85,7 @@ namespace SqlSugar
             return this;
         }
 
-        public UpdateCommand<T> EnableDiffLogEvent(object businessData = null)
+        public UpdateCommand<T> EnableDiffLogEvent(object businessData)
         {
             this.diffLog = true;
             this.businessData = businessData;

@@ -168,13 +168,16 @@ namespace SqlSugar
         }
 
         /// <summary>
-        /// Runs the sql with the properties of parameters bound by name (@name); a script may hold several statements.
+        /// Runs the sql; a script may hold several statements.
         /// </summary>
-        public int ExecuteCommand(string sql, object parameters = null)
+        public int ExecuteCommand(string sql)
         {
-            return client.Execute(sql, ToDictionary(parameters));
+            return client.Execute(sql, null);
         }
 
+        /// <summary>
+        /// Reads the rows of the sql, with the properties of parameters bound by name (@name).
+        /// </summary>
         public List<T> SqlQuery<T>(string sql, object parameters = null) where T : new()
         {
             return client.Read<T>(sql, ToDictionary(parameters));
