@@ -33,7 +33,7 @@ namespace Ping.EntityFramework.SugarData
         }
 
         /// <summary>
-        /// With isDiffLog the change is written to the operation log under its table's name.
+        /// With isDiffLog the change goes to Sys_OperateLogBLL.OnOperationLog under its table's name.
         /// </summary>
         public int Update(Expression<Func<T, T>> columns, Expression<Func<T, bool>> where, bool isDiffLog)
         {
