@@ -19,7 +19,7 @@ namespace Ping.EntityFramework.BaseSystem.Core.BLL
             this.Init(this.GetType().FullName, Assembly.GetExecutingAssembly().GetName().Name, StringTable.CachedText0());
             // The base data object is cast to the settings interface; construction throws if it
             // does not implement it.
-            dal = (ISysConfigDal)(object)this.baseDal;
+            dal = (ISysConfigDal)this.baseDal;
         }
 
         /// <summary>

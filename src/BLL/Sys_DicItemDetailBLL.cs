@@ -19,7 +19,7 @@ namespace Ping.EntityFramework.BaseSystem.Core.BLL
         {
             this.Init(this.GetType().FullName, Assembly.GetExecutingAssembly().GetName().Name, StringTable.CachedText0());
             // Direct cast, so construction fails if the base data object lacks this interface.
-            dal = (IDicItemDetailDal)(object)this.baseDal;
+            dal = (IDicItemDetailDal)this.baseDal;
         }
 
         /// <summary>

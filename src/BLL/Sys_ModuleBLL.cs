@@ -18,7 +18,7 @@ namespace Ping.EntityFramework.BaseSystem.Core.BLL
             this.Init(this.GetType().FullName, Assembly.GetExecutingAssembly().GetName().Name, StringTable.CachedText0());
             // The as cast leaves dal null if the base data object lacks the interface, instead of
             // throwing.
-            dal = (object)this.baseDal as IModuleDAL;
+            dal = this.baseDal as IModuleDAL;
         }
 
     }

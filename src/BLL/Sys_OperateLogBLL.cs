@@ -19,7 +19,7 @@ namespace Ping.EntityFramework.BaseSystem.Core.BLL
         public Sys_OperateLogBLL()
         {
             this.Init(this.GetType().FullName, Assembly.GetExecutingAssembly().GetName().Name, StringTable.CachedText0());
-            dal = (object)this.baseDal as IOperateLogDAL;
+            dal = this.baseDal as IOperateLogDAL;
         }
 
         /// <summary>
