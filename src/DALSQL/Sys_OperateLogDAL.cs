@@ -1,4 +1,4 @@
-using Annotations;
+using Ping.EntityFramework.BaseSystem.Core.IDAL;
 using App.Strings;
 using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;

@@ -1,4 +1,4 @@
-using Annotations;
+using Ping.EntityFramework.BaseSystem.Core.IDAL;
 using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;
 

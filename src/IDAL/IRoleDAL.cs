@@ -1,9 +1,9 @@
 using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;
 
-namespace Annotations
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
 {
-    interface ILoginLogDAL:IBaseDAL<Sys_LoginLog>
+    interface IRoleDAL:IBaseDAL<Sys_Role>
     {
     }
 }

@@ -1,9 +1,9 @@
 using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;
 
-namespace Annotations
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
 {
-    interface IUserDAL:IBaseDAL<Sys_User>
+    interface ISysButtonDal:IBaseDAL<Sys_Button>
     {
     }
 }

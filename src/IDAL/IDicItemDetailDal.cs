@@ -2,7 +2,7 @@ using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;
 using System.Collections.Generic;
 
-namespace Annotations
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
 {
     interface IDicItemDetailDal:IBaseDAL<Sys_DicItemDetail>
     {

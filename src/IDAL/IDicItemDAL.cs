@@ -1,9 +1,9 @@
 using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;
 
-namespace Annotations
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
 {
-    interface IOperateLogDAL:IBaseDAL<Sys_OperateLog>
+    interface IDicItemDAL:IBaseDAL<Sys_DicItem>
     {
     }
 }

@@ -3,7 +3,7 @@ using Ping.EntityFramework.SugarData;
 using System;
 using System.Collections.Generic;
 
-namespace Annotations
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
 {
     interface ISysConfigDal:IBaseDAL<Sys_Config>
     {

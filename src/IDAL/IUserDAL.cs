@@ -1,9 +1,9 @@
 using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;
 
-namespace Annotations
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
 {
-    interface IModuleDAL:IBaseDAL<Sys_Module>
+    interface IUserDAL:IBaseDAL<Sys_User>
     {
     }
 }

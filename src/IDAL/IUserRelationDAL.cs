@@ -1,7 +1,7 @@
 using Ping.EntityFramework.BaseSystem.Entity;
 using Ping.EntityFramework.SugarData;
 
-namespace Annotations
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
 {
     interface IUserRelationDAL:IBaseDAL<Sys_UserRelation>
     {

@@ -1,9 +1,0 @@
-using Ping.EntityFramework.BaseSystem.Entity;
-using Ping.EntityFramework.SugarData;
-
-namespace Annotations
-{
-    interface ISysButtonDal:IBaseDAL<Sys_Button>
-    {
-    }
-}

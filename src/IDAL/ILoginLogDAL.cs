@@ -1,0 +1,9 @@
+using Ping.EntityFramework.BaseSystem.Entity;
+using Ping.EntityFramework.SugarData;
+
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
+{
+    interface ILoginLogDAL:IBaseDAL<Sys_LoginLog>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Ping.EntityFramework.BaseSystem.Entity;
+using Ping.EntityFramework.SugarData;
+
+namespace Ping.EntityFramework.BaseSystem.Core.IDAL
+{
+    interface IOperateLogDAL:IBaseDAL<Sys_OperateLog>
+    {
+    }
+}
